@@ -475,7 +475,7 @@ namespace sablona
 "KEPT\tpříčestí minulé\tDRŽET",
 "KNELT\tpříčestí minulé\tPOKLEKNOUT",
 "KNIT\tpříčestí minulé\tPLÉST",
-"KNOW\tpříčestí minulé\tZNÁT",
+"KNOWN\tpříčestí minulé\tZNÁT",
 "LAID\tpříčestí minulé\tPOLOŽIT",
 "LED\tpříčestí minulé\tVÉST",
 "LEAPED\tpříčestí minulé\tSKÁKAT",
@@ -756,7 +756,7 @@ namespace sablona
                 foreach (FileInfo fi in fiArr)
                 {
                     if (fi.ToString().Trim().EndsWith(sExtension))
-                        lll.Add(fi.ToString());
+                        lll.Add(fi.Name);
                 }
                 return lll;
             }
