@@ -612,8 +612,8 @@ namespace sablona
         // Ctrl + Shift oznaci prvni '_' v editoru
         private void MujKeyDownHandler(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 17) _bZmacknutoCTRL = true;
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ControlKey) _bZmacknutoCTRL = true;
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 _bZmacknutSHIFT = true;
                
@@ -634,8 +634,8 @@ namespace sablona
 
         private void MujKeyUpHandler(object sender, KeyEventArgs e)
         {
-          if (e.KeyValue == 17) _bZmacknutoCTRL = false;
-          if (e.KeyValue == 16) _bZmacknutSHIFT = false;
+          if (e.KeyCode == Keys.ControlKey) _bZmacknutoCTRL = false;
+          if (e.KeyCode == Keys.ShiftKey) _bZmacknutSHIFT = false;
         }
 
         private void richTextBox2_KeyPress(object sender, KeyPressEventArgs e)
