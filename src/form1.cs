@@ -30,9 +30,9 @@ namespace sablona
         static int nn = 0;
 
          // Pro ftp download
-        private string ftpServerIP ;
-        private string ftpUserID ;
-        private string ftpPassword ;
+        private string ftpServerIP = "alviro.example";
+        private string ftpUserID = "anonymous";
+        private string ftpPassword = "";
 
         #endregion Do toho nesahej pokud nevis o co jde
 

@@ -16,9 +16,11 @@ namespace sablona.Tests
 
         public static string Nastaveni => Path.Combine(Application.StartupPath, "set", "settings.dat");
 
-        // novy start programu: staticky seznam nastaveni je v novem procesu prazdny
+        // novy start programu: v novem procesu je staticky seznam nastaveni prazdny a odpovedi webu
+        // z predchozich startu (kod je nezavira) nedrzi spojeni
         public static Form1 Spust()
         {
+            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
             ((List<string>)typeof(Form1).GetField("_listSettings", Vse).GetValue(null)).Clear();
             Form1 f = new Form1();
             f.Show();
