@@ -17,8 +17,7 @@ namespace sablona.Tests
             string log = Path.Combine(Directory.GetCurrentDirectory(), "setup_sablona.log");
             File.Delete(setup);
             File.Delete(log);
-            Directory.CreateDirectory(Path.GetDirectoryName(Okno.Nastaveni));
-            File.WriteAllLines(Okno.Nastaveni, new[] { "[checkNewVersion]", "True" });
+            Okno.UlozNastaveni("[checkNewVersion]", "True");
 
             Form1 f = null;
             var texty = Okno.Zavirej(() => f = Okno.Spust(), DialogResult.Yes);

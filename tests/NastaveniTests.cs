@@ -47,8 +47,7 @@ namespace sablona.Tests
         [Fact]
         public void LangBezSouboru_StartBezChybyCesky()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(Okno.Nastaveni));
-            File.WriteAllLines(Okno.Nastaveni, new[] { "[lang]" });
+            Okno.UlozNastaveni("[lang]");
             Form1 f = null;
             Assert.Empty(Okno.Zavirej(() => f = Okno.Spust()));
             using (f)

@@ -16,6 +16,12 @@ namespace sablona.Tests
 
         public static string Nastaveni => Path.Combine(Application.StartupPath, "set", "settings.dat");
 
+        public static void UlozNastaveni(params string[] radky)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Nastaveni));
+            File.WriteAllLines(Nastaveni, radky);
+        }
+
         // novy start programu: v novem procesu je staticky seznam nastaveni prazdny a odpovedi webu
         // z predchozich startu (kod je nezavira) nedrzi spojeni
         public static Form1 Spust()
