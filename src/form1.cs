@@ -937,6 +937,7 @@ namespace sablona
                         ss = sr.ReadLine();
                         list.Add(ss);
                     }
+                    list.RemoveAt(list.Count - 1);  // posledni ReadLine vraci null
                     fin.Close();
                     sr.Close();
 
@@ -996,6 +997,7 @@ namespace sablona
             string sLangFile = System.IO.Path.Combine(Application.StartupPath, sss);
 
             string sStemp = "";
+            if (!File.Exists(sLangFile)) return;
             FileStream oFileStream = new FileStream(sLangFile, FileMode.Open, FileAccess.Read, FileShare.Read);
             StreamReader oReader = new StreamReader(oFileStream, System.Text.Encoding.UTF8);
             while (oReader.Peek() >= 0)
@@ -1003,7 +1005,7 @@ namespace sablona
                 sStemp = oReader.ReadLine().Trim();
                 if (sStemp.Length > 0)
                 {
-                    if (sStemp.StartsWith("msgid "))
+                    if (sStemp.StartsWith("msgid ") && oReader.Peek() >= 0)
                     {
                         int nIndexOf = sStemp.IndexOf('"');
                         int nIndexOf2 = sStemp.IndexOf('"', nIndexOf + 1);
@@ -1165,6 +1167,8 @@ namespace sablona
 
                 StreamReader sr = new StreamReader(srm);
                 string sResult = sr.ReadToEnd();
+                sr.Close();
+                wrp.Close();
 
                 // Byl uspesne ziskan obsah internetove stranky, takze muzeme pokracovat 
 
@@ -1226,6 +1230,7 @@ namespace sablona
                 WebRequest wrq = WebRequest.Create(uri);
                 wrq.Timeout = 1000;
                 WebResponse wrp = wrq.GetResponse();
+                wrp.Close();
             }
             catch (WebException)
             {
@@ -1264,15 +1269,17 @@ namespace sablona
         //FTP download
         private bool Download(string filePath, string fileName)
         {
+            FileStream outputStream = null;
+            FtpWebResponse response = null;
             try
             {
-                FileStream outputStream = new FileStream(filePath, FileMode.Create);
+                outputStream = new FileStream(filePath, FileMode.Create);
 
                 FtpWebRequest request = (FtpWebRequest) WebRequest.Create(new Uri("ftp://" + ftpServerIP + "/" + fileName));
                 request.Method = WebRequestMethods.Ftp.DownloadFile;
                 request.UseBinary = true;
                 request.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
-                FtpWebResponse response = (FtpWebResponse) request.GetResponse();
+                response = (FtpWebResponse) request.GetResponse();
                 Stream reader = response.GetResponseStream();
 
                 long cl = response.ContentLength;
@@ -1295,6 +1302,8 @@ namespace sablona
             }
             catch (Exception ex)
             {
+                if (outputStream != null) outputStream.Close();
+                if (response != null) response.Close();
                 MessageBox.Show(ex.Message);
                 return false;
             }
@@ -1545,7 +1554,7 @@ namespace sablona
             if (_nNumberOfquestion > 20)
             {
                 MessageBox.Show("Test je ukončen.");
-                _nNumberOfquestion = 0;
+                shuffleFC();
             }
 
             textBox1.SelectAll();

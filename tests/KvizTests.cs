@@ -20,11 +20,16 @@ namespace sablona.Tests
         {
             using (Form1 f = Okno.Spust())
             {
+                // prvni otazka: příčestí minulé slovesa ZNÁT
                 List<string> otazky = Okno.Pole<List<string>>(f, "_listIntShuffle");
+                int i = otazky.FindIndex(s => s.EndsWith("\tpříčestí minulé\tZNÁT"));
+                otazky.Insert(0, otazky[i]);
+                otazky.RemoveAt(i + 1);
+                Okno.Volej(f, "naplnLabely");
                 string prvni = otazky[0], druha = otazky[1];
 
                 TextBox t = Okno.Pole<TextBox>(f, "textBox1");
-                t.Text = "  " + prvni.Split('\t')[0].Trim().ToLower() + " ";
+                t.Text = "  known ";
                 Okno.Pole<Button>(f, "btnOK").PerformClick();
                 Odpovez(f, "xyz");
 
@@ -48,7 +53,15 @@ namespace sablona.Tests
             {
                 var texty = Okno.Zavirej(() => { for (int i = 0; i < 21; i++) Odpovez(f, "x"); }, DialogResult.OK);
                 Assert.Equal("Test je ukončen.", Assert.Single(texty));
-                Assert.Equal("21", Okno.Pole<Label>(f, "labelAllVal").Text);
+
+                // dalsi odpoved patri k otazce, ktera je videt, a pocita se v novem testu
+                string otazka = Okno.Pole<List<string>>(f, "_listIntShuffle")[0];
+                Assert.Equal(otazka.Split('\t')[2].Trim(), Okno.Pole<Label>(f, "labelVyraz").Text);
+                Odpovez(f, otazka.Split('\t')[0]);
+                Assert.StartsWith(otazka + "\n", Okno.Pole<RichTextBox>(f, "richTextBox2").Text);
+                Assert.Equal("1", Okno.Pole<Label>(f, "labelAllVal").Text);
+                Assert.Equal("1", Okno.Pole<Label>(f, "labelCorrectVal").Text);
+                Assert.Equal("0", Okno.Pole<Label>(f, "labelWrongVal").Text);
             }
         }
 

@@ -22,11 +22,9 @@ namespace sablona.Tests
             File.WriteAllLines(Nastaveni, radky);
         }
 
-        // novy start programu: v novem procesu je staticky seznam nastaveni prazdny a odpovedi webu
-        // z predchozich startu (kod je nezavira) nedrzi spojeni
+        // novy start programu: v novem procesu je staticky seznam nastaveni prazdny
         public static Form1 Spust()
         {
-            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
             ((List<string>)typeof(Form1).GetField("_listSettings", Vse).GetValue(null)).Clear();
             Form1 f = new Form1();
             f.Show();
