@@ -702,43 +702,36 @@ namespace sablona
         {
             System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             string projectName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-            string ss = v.ToString();
 
             sHlavicka = projectName + " " + v.ToString() + " " + sHlavicka + "-";
 
-            string ialll = ex.ToString();               // cele az na konec vsetane
+            string sCele = ex.ToString();               // cele az na konec vsetane
 
-            string ssReverse = "";
-            int intt = ialll.IndexOf('\n');
-            int intt2 = ialll.IndexOf(':');
-            string ssss = "";
+            string sVSouboru = "";
+            int nIndexOfRadek = sCele.IndexOf('\n');
+            int nIndexOfDvojtecka = sCele.IndexOf(':');
+            string sKratce = "";
 
-            string sall = ex.ToString();
+            string sMojeCesta = @"G:\docum_nty";     // moje cesta 
+            string sTvojeCesta = @"g:\docum_nty";     // tvoje cesta 
 
-            string xx = @"G:\docum_nty";     // moje cesta 
-            string xx2 = @"g:\docum_nty";     // tvoje cesta 
+            int nIndexOfCesta = sCele.LastIndexOf(sMojeCesta);
+            if (nIndexOfCesta == -1)
+                nIndexOfCesta = sCele.LastIndexOf(sTvojeCesta);
 
-            int inttIndexOf = ialll.LastIndexOf(xx);
-            if (inttIndexOf == -1)
-                inttIndexOf = ialll.LastIndexOf(xx2);
+            if (nIndexOfCesta != -1 && (nIndexOfCesta + sMojeCesta.Length) < sCele.Length)
+                sVSouboru = "\n In File: " + sCele.Substring((nIndexOfCesta + sMojeCesta.Length), sCele.Length - (nIndexOfCesta + sMojeCesta.Length));
 
-            if (inttIndexOf != -1 && (inttIndexOf + xx.Length) < ialll.Length)
-                ssReverse = "\n In File: " + ialll.Substring((inttIndexOf + xx.Length), ialll.Length - (inttIndexOf + xx.Length));
-
-            if (intt != -1 && intt2 != -1 && intt2 + 1 < ialll.Length && intt > intt2)
+            if (nIndexOfRadek != -1 && nIndexOfDvojtecka != -1 && nIndexOfDvojtecka + 1 < sCele.Length && nIndexOfRadek > nIndexOfDvojtecka)
             {
-                ssss = sHlavicka + ialll.Substring(intt2 + 1, intt - intt2 - 1) + ssReverse;
+                sKratce = sHlavicka + sCele.Substring(nIndexOfDvojtecka + 1, nIndexOfRadek - nIndexOfDvojtecka - 1) + sVSouboru;
             }
             else
             {
-                ssss = sHlavicka + ex.ToString();
+                sKratce = sHlavicka + ex.ToString();
             }
 
-            string s1 = "Message = " + ex.Message;
-            string s2 = "StackTrace = " + ex.StackTrace;
-            string s3 = "TargetSite = " + ex.TargetSite;
-
-            FormException fe = new FormException(ssss, projectName + " " + v.ToString() + "-" + sall);
+            FormException fe = new FormException(sKratce, projectName + " " + v.ToString() + "-" + sCele);
             fe.ShowDialog();
 
         }
@@ -746,7 +739,7 @@ namespace sablona
         //get all files in the folder marked with mask:
         public static System.Collections.Generic.List<string> GetDirectoryFileToList(string sPath, string sExtension)
         {
-            System.Collections.Generic.List<string> lll = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
 
             try
             {
@@ -756,15 +749,15 @@ namespace sablona
                 foreach (FileInfo fi in fiArr)
                 {
                     if (fi.ToString().Trim().EndsWith(sExtension))
-                        lll.Add(fi.Name);
+                        list.Add(fi.Name);
                 }
-                return lll;
+                return list;
             }
             catch (Exception ex)
             {
                 ExceptionFC("GetDirectoryFileToList \n ", ex);
             }
-            return lll;
+            return list;
         }
 
         private void NactiSettingsFC()
