@@ -685,7 +685,6 @@ namespace sablona
                 System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 string projectName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
 
-                string ss = v.ToString();
                 string sParam = projectName + " " + v.ToString() + " ";
                 System.Diagnostics.Process.Start("http://alviro.example/kontakt.php?s=" + sParam);
             }
@@ -969,7 +968,7 @@ namespace sablona
 
         public void nastavNovyJazykMenu(System.Collections.Generic.List<string> listFC)
         {
-            string sss = Application.StartupPath + "\\lang\\";
+            string sLangPath = Application.StartupPath + "\\lang\\";
             int nn = 0;
             foreach (string s in listFC)
             {
@@ -978,34 +977,32 @@ namespace sablona
                     if (s.Equals("[lang]"))
                     {
                         if (nn + 1 < listFC.Count)
-                            sss += listFC[nn + 1];
+                            sLangPath += listFC[nn + 1];
                     }
                 }
                 nn++;
             }
 
-            // Get the configuration directory from special path
-            string sConfigDir = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "NetSpell");
             // Combine the path with the current base path
-            string sLangFile = System.IO.Path.Combine(Application.StartupPath, sss);
+            string sLangFile = System.IO.Path.Combine(Application.StartupPath, sLangPath);
 
-            string sStemp = "";
+            string sTemp = "";
             if (!File.Exists(sLangFile)) return;
             FileStream oFileStream = new FileStream(sLangFile, FileMode.Open, FileAccess.Read, FileShare.Read);
             StreamReader oReader = new StreamReader(oFileStream, System.Text.Encoding.UTF8);
             while (oReader.Peek() >= 0)
             {
-                sStemp = oReader.ReadLine().Trim();
-                if (sStemp.Length > 0)
+                sTemp = oReader.ReadLine().Trim();
+                if (sTemp.Length > 0)
                 {
-                    if (sStemp.StartsWith("msgid ") && oReader.Peek() >= 0)
+                    if (sTemp.StartsWith("msgid ") && oReader.Peek() >= 0)
                     {
-                        int nIndexOf = sStemp.IndexOf('"');
-                        int nIndexOf2 = sStemp.IndexOf('"', nIndexOf + 1);
+                        int nIndexOf = sTemp.IndexOf('"');
+                        int nIndexOf2 = sTemp.IndexOf('"', nIndexOf + 1);
                         if (nIndexOf != -1 && nIndexOf2 != -1 && nIndexOf < nIndexOf2)
                         {
-                            sStemp = sStemp.Substring(nIndexOf + 1, nIndexOf2 - (nIndexOf + 1));
-                            switch (sStemp)
+                            sTemp = sTemp.Substring(nIndexOf + 1, nIndexOf2 - (nIndexOf + 1));
+                            switch (sTemp)
                             {
                                 case "autoCheckNewVersionToolStripMenuItem":
                                     autoCheckNewVersionToolStripMenuItem.Text = VyberZ_msgstrFC(oReader.ReadLine().Trim());
@@ -1053,18 +1050,17 @@ namespace sablona
             oFileStream.Close();
         }
 
-        private string VyberZ_msgstrFC(string ss)
+        private string VyberZ_msgstrFC(string sMsgstr)
         {
             // nyni vygeneruji stejny text z .po - vsechny "-uvozovky jsou nahrazeny " 
-            string sss = ss;
-            int nn = sss.IndexOf('"');
-            int nn2 = sss.IndexOf('"', nn + 1);
+            int nn = sMsgstr.IndexOf('"');
+            int nn2 = sMsgstr.IndexOf('"', nn + 1);
             if (nn != -1 && nn2 != -1 && nn < nn2)
             {
-                sss = sss.Substring(nn + 1, nn2 - (nn + 1));
+                sMsgstr = sMsgstr.Substring(nn + 1, nn2 - (nn + 1));
             }
 
-            return sss;
+            return sMsgstr;
         }
 
         #endregion vse pro ulozeni otevreni ....
@@ -1147,7 +1143,7 @@ namespace sablona
                 // Convert to version format without "." with int
                 string ss = v.ToString();
                 ss = ss.Replace(".", "");
-                int iNaMaMaRuzneVersions = System.Convert.ToInt32(ss);
+                int iNaPocitaciVersions = System.Convert.ToInt32(ss);
                 int iNaWebuVersions = 0;
 
 
@@ -1166,7 +1162,6 @@ namespace sablona
                 // Byl uspesne ziskan obsah internetove stranky, takze muzeme pokracovat 
 
                 int nStart = 0;
-                string sVersionOnWeb = "";
                 string sTemp = "";
 
                 string sStringStart = "<!--version ex: 1.0.2.0-->";
@@ -1193,7 +1188,7 @@ namespace sablona
                         iNaWebuVersions = System.Convert.ToInt32(sTemp);
                         bVerzeZjistena = true;
 
-                        if (!(iNaWebuVersions > iNaMaMaRuzneVersions))
+                        if (!(iNaWebuVersions > iNaPocitaciVersions))
                         {
                             MessageBox.Show("You have latest version");
                         }
@@ -1275,7 +1270,6 @@ namespace sablona
                 response = (FtpWebResponse) request.GetResponse();
                 Stream reader = response.GetResponseStream();
 
-                long cl = response.ContentLength;
                 int bufferSize = 2048;
                 int readCount;
                 byte[] buffer = new byte[bufferSize];
@@ -1308,14 +1302,7 @@ namespace sablona
         {
             try
             {
-                System.Version v = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 string projectName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-
-                // Convert to version format without "." with int
-                string ss = v.ToString();
-                ss = ss.Replace(".", "");
-                int iNaMaMaRuzneVersions = System.Convert.ToInt32(ss);
-                int iNaWebuVersions = 0;
 
                 //---
                 // Define path and file name on your computer where program will be download:
