@@ -1356,29 +1356,29 @@ namespace sablona
 
         private void toolStripMenuItem120_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor = (float)(1.2);
-            richTextBox2.ZoomFactor = (float)(1.2);
+            richTextBox1.ZoomFactor = 1.2f;
+            richTextBox2.ZoomFactor = 1.2f;
             toolStripDropDownButtonZoom.Text = "120%";
         }
 
         private void toolStripMenuItem150_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor = (float)(1.5);
-            richTextBox2.ZoomFactor = (float)(1.5);
+            richTextBox1.ZoomFactor = 1.5f;
+            richTextBox2.ZoomFactor = 1.5f;
             toolStripDropDownButtonZoom.Text = "150%";
         }
 
         private void toolStripMenuItem170_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor = (float)(1.7);
-            richTextBox2.ZoomFactor = (float)(1.7);
+            richTextBox1.ZoomFactor = 1.7f;
+            richTextBox2.ZoomFactor = 1.7f;
             toolStripDropDownButtonZoom.Text = "170%";
         }
 
         private void toolStripMenuItem200_Click(object sender, EventArgs e)
         {
-            richTextBox1.ZoomFactor = (2);
-            richTextBox2.ZoomFactor = (2);
+            richTextBox1.ZoomFactor = 2;
+            richTextBox2.ZoomFactor = 2;
             toolStripDropDownButtonZoom.Text = "200%";
         }
 
@@ -1419,7 +1419,7 @@ namespace sablona
 
         // ----------------------------------------------------------------------------------------
 
-        #region @@@2 Slovicka
+        #region Slovicka
 
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -1570,7 +1570,7 @@ namespace sablona
 
         private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 OkButton();
             }
