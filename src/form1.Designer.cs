@@ -94,7 +94,7 @@ namespace sablona
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.exitToolStripMenuItem.Text = "Konec";
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.extitToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // openToolStripMenuItem
             // 
@@ -158,7 +158,7 @@ namespace sablona
             this.homeSiteToolStripMenuItem.Name = "homeSiteToolStripMenuItem";
             this.homeSiteToolStripMenuItem.Size = new System.Drawing.Size(270, 22);
             this.homeSiteToolStripMenuItem.Text = "Web produktu";
-            this.homeSiteToolStripMenuItem.Click += new System.EventHandler(this.homeWebToolStripMenuItem_Click);
+            this.homeSiteToolStripMenuItem.Click += new System.EventHandler(this.homeSiteToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 

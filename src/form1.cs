@@ -651,7 +651,7 @@ namespace sablona
         }
         #endregion
 
-        private List<string> _listIntShuffle = new List<string>();
+        private List<string> _listShuffle = new List<string>();
         private int _nNumberOfquestion = 0;
         private int _nCorrect = 0;
         private int _nWrong = 0;
@@ -665,7 +665,7 @@ namespace sablona
             InitializeComponent();
         }
 
-        private void extitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -1067,12 +1067,12 @@ namespace sablona
 
         private void shuffleFC()
         {
-            _listIntShuffle.Clear();
+            _listShuffle.Clear();
 
             foreach (string ss in _sSlovesa)
-                _listIntShuffle.Add(ss);
+                _listShuffle.Add(ss);
 
-            _listIntShuffle = MixList(_listIntShuffle);
+            _listShuffle = MixList(_listShuffle);
 
             _nNumberOfquestion = 0;
 
@@ -1113,7 +1113,7 @@ namespace sablona
 
         }
 
-        private void homeWebToolStripMenuItem_Click(object sender, EventArgs e)
+        private void homeSiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Otevri_v_prohlizeciFC("http://alviro.example");
         }
@@ -1497,14 +1497,14 @@ namespace sablona
         private void OkButton()
 
         {
-            if (_nNumberOfquestion < _listIntShuffle.Count)     
+            if (_nNumberOfquestion < _listShuffle.Count)     
             {
                 if (textBox1.Text.ToUpper().Trim() == _sHledany.ToUpper()) 
                 {
                     //SPRÁVNĚ
                     richTextBox2.SelectionStart = 0;
                     richTextBox2.SelectionLength = 0;
-                    richTextBox2.SelectedText = _listIntShuffle[_nNumberOfquestion] + "\n";
+                    richTextBox2.SelectedText = _listShuffle[_nNumberOfquestion] + "\n";
                     _nCorrect++;
                     labelCorrectVal.Text = _nCorrect.ToString();
 
@@ -1518,7 +1518,7 @@ namespace sablona
                     richTextBox1.SelectedText = textBox1.Text + "\t";
 
                     NastavBarvu(richTextBox1, Color.Black);
-                    richTextBox1.SelectedText = _listIntShuffle[_nNumberOfquestion] + "\n";
+                    richTextBox1.SelectedText = _listShuffle[_nNumberOfquestion] + "\n";
                     _nWrong++;
                     labelWrongVal.Text = _nWrong.ToString();
                 }
@@ -1542,7 +1542,7 @@ namespace sablona
 
         private void naplnLabely()
         {
-            string s = _listIntShuffle[_nNumberOfquestion];
+            string s = _listShuffle[_nNumberOfquestion];
 
             string[] aStr;
             aStr = s.Split('\t');

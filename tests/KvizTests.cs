@@ -21,7 +21,7 @@ namespace sablona.Tests
             using (Form1 f = Okno.Spust())
             {
                 // prvni otazka: příčestí minulé slovesa ZNÁT
-                List<string> otazky = Okno.Pole<List<string>>(f, "_listIntShuffle");
+                List<string> otazky = Okno.Pole<List<string>>(f, "_listShuffle");
                 int i = otazky.FindIndex(s => s.EndsWith("\tpříčestí minulé\tZNÁT"));
                 otazky.Insert(0, otazky[i]);
                 otazky.RemoveAt(i + 1);
@@ -55,7 +55,7 @@ namespace sablona.Tests
                 Assert.Equal("Test je ukončen.", Assert.Single(texty));
 
                 // dalsi odpoved patri k otazce, ktera je videt, a pocita se v novem testu
-                string otazka = Okno.Pole<List<string>>(f, "_listIntShuffle")[0];
+                string otazka = Okno.Pole<List<string>>(f, "_listShuffle")[0];
                 Assert.Equal(otazka.Split('\t')[2].Trim(), Okno.Pole<Label>(f, "labelVyraz").Text);
                 Odpovez(f, otazka.Split('\t')[0]);
                 Assert.StartsWith(otazka + "\n", Okno.Pole<RichTextBox>(f, "richTextBox2").Text);
@@ -71,10 +71,10 @@ namespace sablona.Tests
             using (Form1 f = Okno.Spust())
             {
                 Odpovez(f, "x");
-                List<string> pred = Okno.Pole<List<string>>(f, "_listIntShuffle").ToList();
+                List<string> pred = Okno.Pole<List<string>>(f, "_listShuffle").ToList();
                 Okno.Pole<Button>(f, "btnNewTest").PerformClick();
 
-                List<string> po = Okno.Pole<List<string>>(f, "_listIntShuffle");
+                List<string> po = Okno.Pole<List<string>>(f, "_listShuffle");
                 Assert.NotEqual(pred, po);
                 Assert.Equal(po[0].Split('\t')[2].Trim(), Okno.Pole<Label>(f, "labelVyraz").Text);
                 foreach (string s in new[] { "labelAllVal", "labelCorrectVal", "labelWrongVal" })
