@@ -727,7 +727,7 @@ namespace sablona
             }
             else
             {
-                sKratce = sHlavicka + ex.ToString();
+                sKratce = sHlavicka + sCele;
             }
 
             FormException fe = new FormException(sKratce, projectName + " " + v.ToString() + "-" + sCele);
